@@ -122,7 +122,7 @@ namespace hashifyWin
         private bool InsertText(string strStart, string strEnd)
         {
             int sp = FreeRichTextBox.SelectionStart;
-            int ln = FreeRichTextBox.SelectionLength;
+            int ln = FreeRichTextBox.SelectedText.Length;
             string str = FreeRichTextBox.Text;
 
             // Unwraps when the selection itself starts with strStart and ends with strEnd; returns
@@ -169,7 +169,7 @@ namespace hashifyWin
                 insertText = FreeRichTextBox.SelectedText.Replace(strEnd, strStart);
 
             int sp = FreeRichTextBox.SelectionStart;
-            int ln = FreeRichTextBox.SelectionLength;
+            int ln = FreeRichTextBox.SelectedText.Length;
 
             FreeRichTextBox.Text = FreeRichTextBox.Text.Remove(sp, ln);
             FreeRichTextBox.Text = FreeRichTextBox.Text.Insert(sp, insertText);
@@ -235,7 +235,7 @@ namespace hashifyWin
             // selected.
             bool bAdd = InsertText("- - -", "");
             int sp = FreeRichTextBox.SelectionStart;
-            int ln = FreeRichTextBox.SelectionLength;
+            int ln = FreeRichTextBox.SelectedText.Length;
             FreeRichTextBox.Text = FreeRichTextBox.Text.Remove(sp, ln);
 
             if (bAdd)
