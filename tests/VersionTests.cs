@@ -19,7 +19,7 @@ public class VersionTests
             });
             Ui.Click(form, "VersionToolStripButton");
             Assert.IsType<VersionForm>(dialog);
-            Assert.Matches(@"^hashifyWin \d+\.\d+\.\d+", label);
+            Assert.Equal("hashifyWin 1.0.0", label);
             Assert.False(dialog.Visible);
         }
     }
