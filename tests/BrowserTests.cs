@@ -37,11 +37,6 @@ public class BrowserTests
         return File.ReadAllText(record);
     }
 
-    static string Short(Form1 form)
-    {
-        return Bitly.API.Bit("", "", Ui.Find<TextBox>(form, "URLTextBox").Text, "Shorten");
-    }
-
     [Fact]
     public void HashifyButtonOpensTheAddress()
     {
@@ -58,7 +53,7 @@ public class BrowserTests
     {
         using (Form1 form = Ui.Open())
         {
-            Assert.Equal(Short(form) + ".qrcode", Browse("\"" + Recorder + "\" \"%1\"", form, "QRCodeButton"));
+            Assert.Equal(Ui.Short(form) + ".qrcode", Browse("\"" + Recorder + "\" \"%1\"", form, "QRCodeButton"));
         }
     }
 
@@ -69,10 +64,10 @@ public class BrowserTests
         {
             string tweet = "http://twitter.com/intent/tweet?text=";
             Ui.Editor(form).Text = "text\n#  Hello World \nbody";
-            Assert.Equal(tweet + "Hello+World+" + HttpUtility.UrlEncode(Short(form)), Browse("\"" + Recorder + "\" \"%1\"", form, "twitterButton"));
+            Assert.Equal(tweet + "Hello+World+" + HttpUtility.UrlEncode(Ui.Short(form)), Browse("\"" + Recorder + "\" \"%1\"", form, "twitterButton"));
             // A heading on the last line, with no line break after it, is not used.
             Ui.Editor(form).Text = "# Title";
-            Assert.Equal(tweet + HttpUtility.UrlEncode(Short(form)), Browse("\"" + Recorder + "\" \"%1\"", form, "twitterButton"));
+            Assert.Equal(tweet + HttpUtility.UrlEncode(Ui.Short(form)), Browse("\"" + Recorder + "\" \"%1\"", form, "twitterButton"));
         }
     }
 }

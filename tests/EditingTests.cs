@@ -34,6 +34,12 @@ static class Ui
         return Find<ToolStrip>(form, strip).Items[name];
     }
 
+    // The short link of the form's address, as GetBitlyURL asks for it.
+    public static string Short(Form form)
+    {
+        return Bitly.API.Bit("", "", Find<TextBox>(form, "URLTextBox").Text, "Shorten");
+    }
+
     public static void Click(Form form, string button)
     {
         Item(form, "toolStrip1", button).PerformClick();

@@ -29,7 +29,7 @@ public class SaveTests
         using (Form1 form = Ui.Open())
         {
             Ui.Editor(form).Text = "# Café\nbody";
-            string link = Bitly.API.Bit("", "", Ui.Find<TextBox>(form, "URLTextBox").Text, "Shorten");
+            string link = Ui.Short(form);
             byte[] expected = Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("# Café\nbody" + Environment.NewLine + Environment.NewLine + link)).ToArray();
             Assert.Equal(expected, Save(form, "a.txt"));
             Assert.Equal(expected, Save(form, "b.TXT"));
@@ -41,7 +41,7 @@ public class SaveTests
     {
         using (Form1 form = Ui.Open())
         {
-            string link = Bitly.API.Bit("", "", Ui.Find<TextBox>(form, "URLTextBox").Text, "Shorten");
+            string link = Ui.Short(form);
             Assert.Equal("var ie = new ActiveXObject(\"InternetExplorer.Application\");\nie.visible = true;\nie.navigate(\"http://hashify.me\");\n"
                 + "while(ie.readystate != 4) {;\n\tWScript.Sleep(1000);\n};\nie.navigate(\"" + link + "\");\n",
                 Encoding.UTF8.GetString(Save(form, "c.js")));
