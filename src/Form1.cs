@@ -125,9 +125,10 @@ namespace hashifyWin
             int ln = FreeRichTextBox.SelectedText.Length;
             string str = FreeRichTextBox.Text;
 
-            // Unwraps when the selection itself starts with strStart and ends with strEnd; returns
-            // true so callers know the marks were removed rather than added.
-            if (((ln - (int)strEnd.Length) >= 0) && (FreeRichTextBox.SelectedText.Length >= (int)strStart.Length) && (FreeRichTextBox.SelectedText.Substring(0, strStart.Length) == strStart) && (FreeRichTextBox.SelectedText.Substring(ln - strEnd.Length, strEnd.Length) == strEnd))
+            // Unwraps when the selection itself starts with strStart and ends with strEnd, the two
+            // marks not overlapping; returns true so callers know the marks were removed rather
+            // than added.
+            if (((ln - (int)strEnd.Length) >= 0) && (FreeRichTextBox.SelectedText.Length >= (int)strStart.Length + (int)strEnd.Length) && (FreeRichTextBox.SelectedText.Substring(0, strStart.Length) == strStart) && (FreeRichTextBox.SelectedText.Substring(ln - strEnd.Length, strEnd.Length) == strEnd))
             {
                 // The end mark is removed before the start mark so the index sp stays valid;
                 // removing the start first would shift the end mark left by strStart.Length.

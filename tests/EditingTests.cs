@@ -122,6 +122,10 @@ public class EditingTests
             box.Select(7, 0);
             Ui.Click(form, button);
             Assert.Equal("# Title" + start + end, box.Text);
+            // The selection is the start mark alone: too short to hold both marks, so it is wrapped.
+            box.Select(7, start.Length);
+            Ui.Click(form, button);
+            Assert.Equal("# Title" + start + start + end + end, box.Text);
         }
     }
 
