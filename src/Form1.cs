@@ -234,12 +234,12 @@ namespace hashifyWin
             // Adds or removes the rule marks, then deletes the current selection; after an add the
             // selection is the text that was wrapped, so that text is dropped and the rule stays
             // selected.
-            bool bAdd = InsertText("- - -", "");
+            bool bDel = InsertText("- - -", "");
             int sp = FreeRichTextBox.SelectionStart;
             int ln = FreeRichTextBox.SelectedText.Length;
             FreeRichTextBox.Text = FreeRichTextBox.Text.Remove(sp, ln);
 
-            if (bAdd)
+            if (bDel)
                 FreeRichTextBox.Select(sp, 0);
             else
                 FreeRichTextBox.Select(sp - "- - -".Length, "- - -".Length);
