@@ -128,7 +128,7 @@ namespace hashifyWin
             // Unwraps when the selection itself starts with strStart and ends with strEnd, the two
             // marks not overlapping; returns true so callers know the marks were removed rather
             // than added.
-            if (((ln - (int)strEnd.Length) >= 0) && (FreeRichTextBox.SelectedText.Length >= (int)strStart.Length + (int)strEnd.Length) && (FreeRichTextBox.SelectedText.Substring(0, strStart.Length) == strStart) && (FreeRichTextBox.SelectedText.Substring(ln - strEnd.Length, strEnd.Length) == strEnd))
+            if (((ln - strEnd.Length) >= 0) && (FreeRichTextBox.SelectedText.Length >= strStart.Length + strEnd.Length) && (FreeRichTextBox.SelectedText.Substring(0, strStart.Length) == strStart) && (FreeRichTextBox.SelectedText.Substring(ln - strEnd.Length, strEnd.Length) == strEnd))
             {
                 // The end mark is removed before the start mark so the index sp stays valid;
                 // removing the start first would shift the end mark left by strStart.Length.
@@ -174,7 +174,7 @@ namespace hashifyWin
 
             FreeRichTextBox.Text = FreeRichTextBox.Text.Remove(sp, ln);
             FreeRichTextBox.Text = FreeRichTextBox.Text.Insert(sp, insertText);
-            FreeRichTextBox.Select(sp, (int)insertText.Length);
+            FreeRichTextBox.Select(sp, insertText.Length);
         }
 
         private void strongToolStripButton_Click(object sender, EventArgs e)
