@@ -34,12 +34,9 @@ namespace hashifyWin
         {
             try
             {
-                byte[] encData_byte = new byte[data.Length];
-                encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
+                byte[] encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
 
-                string encodedData = Convert.ToBase64String(encData_byte);
-
-                return encodedData;
+                return Convert.ToBase64String(encData_byte);
             }
             catch (Exception e)
             {
@@ -49,8 +46,7 @@ namespace hashifyWin
 
         public string GetBitlyURL()
         {
-            string response=Bitly.API.Bit("example-user", "YOUR_BITLY_API_KEY",URLTextBox.Text, "Shorten");
-            return response;
+            return Bitly.API.Bit("example-user", "YOUR_BITLY_API_KEY",URLTextBox.Text, "Shorten");
         }
 
         private void FreeRichTextBox_TextChanged(object sender, EventArgs e)
@@ -123,7 +119,6 @@ namespace hashifyWin
         {
             int sp = FreeRichTextBox.SelectionStart;
             int ln = FreeRichTextBox.SelectedText.Length;
-            string str = FreeRichTextBox.Text;
 
             // Unwraps when the selection itself starts with strStart and ends with strEnd, the two
             // marks not overlapping; returns true so callers know the marks were removed rather
