@@ -114,7 +114,6 @@ public class EditingTests
             Assert.Equal("Title", box.SelectedText);
             // The selection holds the marks.
             Ui.Click(form, button);
-            box.SelectAll();
             box.Select(2, box.Text.Length - 2);
             Ui.Click(form, button);
             Assert.Equal("# Title", box.Text);
